@@ -44,6 +44,15 @@ namespace HectiwordsApp
             }
         }
 
+        /// <summary>
+        /// Takes the word out of the dictionary and out of the session's new words.
+        /// </summary>
+        public static void RemoveWord(String sCandidate)
+        {
+            m_oSortedWords.Remove(sCandidate);
+            m_oNewWords.Remove(sCandidate);
+        }
+
         public static Boolean CheckWord(String sCandidate)
         {
             return m_oSortedWords.Contains(sCandidate);

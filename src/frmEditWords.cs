@@ -133,11 +133,13 @@ namespace HectiwordsApp {
     } // End of event handler btnAdd_Click ()
 
     /// <summary>
-    /// Check the candidate against the dictionary and return focus to the edit box
+    /// Remove the candidate from the dictionary and the list and return focus to the edit box
     /// </summary>
     private void btnDelete_Click(object sender, EventArgs e) {
-      // The lookup only tests membership. Neither WordList nor the list box is changed here.
+      // Once removed, Find, the end-of-round check and NewWords.txt no longer see the word.
       if (WordList.Items.Contains(txtCandidate.Text)) {
+        WordList.RemoveWord(txtCandidate.Text);
+        lstWords.Items.Remove(txtCandidate.Text);
       } // End of if the word to be deleted is in the current dictionary
       // Focus goes back to the text box so the next word can be typed straight away.
       txtCandidate.Focus();

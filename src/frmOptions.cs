@@ -149,9 +149,6 @@ namespace HectiwordsApp
             {
                 radioNaturalFreq.Checked = true;
             }
-            // Hard is always checked on load, whatever DifficultyLevel is stored, and every case
-            // below selects combo index 2.
-            radioHard.Checked = true;
       		txtScoreToWin.Text = Preferences.PointsNeededToWin.ToString();
             chkAllowNonContig.Checked = Preferences.AllowNonContiguous;
             chkPenaltyForBadWord.Checked = Preferences.PenaltyForBadWords;
@@ -173,15 +170,20 @@ namespace HectiwordsApp
 			// Inverse of the save mapping: a stored length of 4 selects index 1. Only 3 to 6 fit
 			// the four items; anything else makes the SelectedIndex setter throw.
 			cmbMinLettersInWord.SelectedIndex = Preferences.MinWordLength - 3;
+            // The stored difficulty is checked in the radio buttons and selected in the combo
+            // (Easy 0, Medium 1, Hard 2).
             switch (Preferences.DifficultyLevel)
             {
                 case Preferences.Difficulty.Easy:
-                    cmbDifficulty.SelectedIndex = 2;
+                    radioEasy.Checked = true;
+                    cmbDifficulty.SelectedIndex = 0;
                     break;
                 case Preferences.Difficulty.Medium:
-                    cmbDifficulty.SelectedIndex = 2;
+                    radioMedium.Checked = true;
+                    cmbDifficulty.SelectedIndex = 1;
                     break;
                 case Preferences.Difficulty.Hard:
+                    radioHard.Checked = true;
                     cmbDifficulty.SelectedIndex = 2;
                     break;
             }
