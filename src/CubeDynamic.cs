@@ -156,8 +156,8 @@ namespace HectiwordsApp
         }
 
         /// <summary>
-        /// Only ShrinkGrow advances here. Counter flow per phase is 3, 2, 1 (act) then 0 (switch
-        /// phase or finish).
+        /// Only ShrinkGrow animates here; the other transitions finish on their first tick.
+        /// Counter flow per phase is 3, 2, 1 (act) then 0 (switch phase or finish).
         /// </summary>
         public void ContinueDynamic()
         {
@@ -194,6 +194,13 @@ namespace HectiwordsApp
                             FinishDynamic();
                         }
                     }
+                    break;
+
+                default:
+                    // Strobe and Travel have no steps of their own: the letters change on the
+                    // first tick and the dynamic finishes.
+                    DoTransitionTurnAround();
+                    FinishDynamic();
                     break;
             }
         }

@@ -196,6 +196,13 @@ namespace HectiwordsApp
 						iWordValue *= -1;
 						fBadWord = true;
 					}
+					else
+					{
+						// No penalty: the word scores nothing, and its undo leaves the earlier entry
+						// of the word in GoodRoundWords.
+						iWordValue = 0;
+						fBadWord = true;
+					}
 				}
 			}
 			else
@@ -205,6 +212,11 @@ namespace HectiwordsApp
 					oBadWordEntry = new BadWordEntry( sWord, BadWordEntry.BadWordReason.BadString, iWordValue );
 					m_oBadWordList.AddEntry( oBadWordEntry );
 					iWordValue *= -1;
+					fBadWord = true;
+				}
+				else
+				{
+					iWordValue = 0;
 					fBadWord = true;
 				}
 			}
@@ -452,9 +464,10 @@ namespace HectiwordsApp
 			{
 				string sTemp = "";
 				int index = Randomizer.Next(sTempTray.Count);
-				// Terminates only while untouched slots remain, so iMinVowels must not exceed the
-				// tray's cube count.
-				while (usedInt.Contains(index)) { 
+				// A slot that already holds a vowel is skipped too, so a forced vowel adds to the
+				// count. Terminates only while untouched slots remain, so iMinVowels must not exceed
+				// the tray's cube count.
+				while (usedInt.Contains(index) || (sTempTray[index].Length == 1 && Preferences.IsVowel(sTempTray[index][0]))) { 
 					index = Randomizer.Next(sTempTray.Count);
 				}
 				usedInt.Add(index);
@@ -591,7 +604,7 @@ namespace HectiwordsApp
 					Cube oCube = aCubes[i,j];
 					// Counts vowels so the dynamic chosen below can steer away from the only vowel
 					// in the tray.
-					if ( oCube.Text[0].ToString() != "" )
+					if ( oCube.Text != "" )
 						if ( Preferences.IsVowel(oCube.Text[0]) )
 						{
 							iVowelCount++;						
@@ -636,7 +649,7 @@ namespace HectiwordsApp
 				// keeping a vowel in the tray.
 				if (iVowelCount == 1)
 				{
-				  if (Preferences.IsVowel(m_oTray.TrayHolder[pntCubeLocation.X,  pntCubeLocation.Y].Text[0]))
+				  if (m_oTray.TrayHolder[pntCubeLocation.X,  pntCubeLocation.Y].Text != "" && Preferences.IsVowel(m_oTray.TrayHolder[pntCubeLocation.X,  pntCubeLocation.Y].Text[0]))
 				  {
 					pntCubeLocation = ChooseAnotherCube( pntCubeLocation );
 				  }
@@ -647,7 +660,7 @@ namespace HectiwordsApp
 			{
 				if (iVowelCount == 1)
 				{
-					if (Preferences.IsVowel(m_oTray.TrayHolder[pntCubeLocation.X,  pntCubeLocation.Y].Text[0]))
+					if (m_oTray.TrayHolder[pntCubeLocation.X,  pntCubeLocation.Y].Text != "" && Preferences.IsVowel(m_oTray.TrayHolder[pntCubeLocation.X,  pntCubeLocation.Y].Text[0]))
 					{
 						pntCubeLocation = ChooseAnotherCube( pntCubeLocation );
 					}

@@ -64,6 +64,7 @@ namespace HectiwordsApp
             foreach (Cube oCube in m_colCubes)
             {
                 oCube.Visible = false;
+                oCube.Dispose();
             }
             m_colCubes = null;
         }
@@ -170,7 +171,7 @@ namespace HectiwordsApp
                 oCube.Text = "H";
                 oCube.Visible = true;
                 oCube.BackColor = oCube.OriginalColor;
-                oCube.Font = new System.Drawing.Font("Arial", 22, System.Drawing.FontStyle.Bold);
+                oCube.Font = oCube.OriginalFont;
             }
         }
 
@@ -226,11 +227,10 @@ namespace HectiwordsApp
             string sTargetString = sCandidate[0].ToString();
 
             // Q is a special case since its cube holds Qu; when contiguity must be ignored, just check in all cubes...
-            if (sCandidate[0] == 'Q')
+            if (sCandidate.StartsWith("QU"))
             {
-                // The cube text "Qu" matches two characters of the word, and the character after Q
-                // is consumed without being compared. For example, "QUIT" goes on to search for
-                // "IT".
+                // The cube text "Qu" matches the two characters "QU" of the word. For example,
+                // "QUIT" goes on to search for "IT"; a Q without its U matches no cube.
                 sTargetString = "Qu";
             }
 
@@ -289,7 +289,7 @@ namespace HectiwordsApp
                 string sTargetString = sCandidate[0].ToString();
 
                 // "Q" is a special case where words can start with Qu...
-                if (sCandidate[0] == 'Q')
+                if (sCandidate.StartsWith("QU"))
                 {
                     sTargetString = "Qu";
                 }

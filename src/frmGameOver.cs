@@ -57,7 +57,7 @@ namespace HectiwordsApp {
         }
 
         /// <summary>
-        /// While this is true, btnYes_Click does not hide the form; the timer started on Load
+        /// While this is true, Yes and No do not close the form; the timer started on Load
         /// clears it after 1500 ms.
         /// </summary>
         public bool WordInProgress {
@@ -129,6 +129,16 @@ namespace HectiwordsApp {
             if ( !m_fWordInProgress ) {
                 this.Hide();
                 m_fWordInProgress = false;
+            }
+        }
+
+        /// <summary>
+        /// Yes and No close the dialog through their DialogResult before their Click handlers
+        /// run, so the close itself is held back while a word is in progress.
+        /// </summary>
+        private void frmGameOver_FormClosing(object sender, FormClosingEventArgs e) {
+            if ( m_fWordInProgress ) {
+                e.Cancel = true;
             }
         }
 
@@ -211,6 +221,7 @@ namespace HectiwordsApp {
             this.btnNo.TabIndex = 6;
             this.btnNo.Text = "&No";
             this.btnNo.UseVisualStyleBackColor = true;
+            this.btnNo.Click += new EventHandler(this.btnNo_Click);
             // 
             // frmGameOver
             // 
@@ -229,6 +240,7 @@ namespace HectiwordsApp {
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Game Over";
             this.Load += new EventHandler(this.frmGameOver_Load);
+            this.FormClosing += new FormClosingEventHandler(this.frmGameOver_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -50,11 +50,12 @@ namespace HectiwordsApp
 			int iTemp = 0;
 
 			// TryParse alone already fails on empty text, and the parsed value must be at least
-			// 100. Returning here keeps the dialog open and saves nothing, because FormClosing
-			// cancels the close when the dialog result is reset to None.
+			// 100. Returning here with the dialog result reset to None keeps the dialog open and
+			// saves nothing.
 			if ((txtScoreToWin.Text.Length == 0) || (!int.TryParse(txtScoreToWin.Text, out iTemp)) || (iTemp < 100))
 			{
 				MessageBox.Show(this, "Minimum score to win is 100 points.", "Hectiword");
+				this.DialogResult = DialogResult.None;
 				return;
 			}
 			Preferences.PointsNeededToWin = iTemp;
@@ -259,6 +260,7 @@ namespace HectiwordsApp
 		{
             frmHelp helpForm = new frmHelp();
             helpForm.ShowDialog();
+            helpForm.Dispose();
 		}
 		protected override void Dispose(bool disposing)
 		{

@@ -50,6 +50,9 @@ namespace HectiwordsApp.Tests
         [InlineData("TONE")]   // letters on the tray that do not touch
         [InlineData("TRET")]   // a cube used twice
         [InlineData("TRE")]    // shorter than the minimum word length
+        [InlineData("RESQ")]   // ends in Q: the Qu cube gives "QU", not a lone Q
+        [InlineData("SQAI")]   // Q followed by a letter other than U
+        [InlineData("QAIT")]   // the same at the start of the word
         public void WordThatCannotBeTracedCostsItsValue(string sWord)
         {
             UndoElement oUndo = m_oGame.ScoreWord(sWord);
@@ -83,6 +86,24 @@ namespace HectiwordsApp.Tests
         }
 
         [Fact]
+        public void WithoutPenaltiesBadWordsScoreNothingAndTheirUndoKeepsTheGoodWord()
+        {
+            Preferences.PenaltyForBadWords = false;
+            m_oGame.ScoreWord("TREE");
+            m_oGame.ScoreWord("TREE");
+            m_oGame.ScoreWord("JUMP");
+
+            Assert.Equal(4, m_oGame.RoundScore);
+
+            m_oGame.UnscoreLastWord();
+            m_oGame.UnscoreLastWord();
+
+            Assert.Equal(4, m_oGame.RoundScore);
+            Assert.Contains("TREE", m_oGame.GoodRoundWords);
+            Assert.Empty(m_oGame.BadRoundWords.BadWords);
+        }
+
+        [Fact]
         public void NonContiguousWordScoresOnlyWhenAllowedForTheRound()
         {
             m_oGame.TempAllowNonContig = true;
@@ -98,6 +119,30 @@ namespace HectiwordsApp.Tests
             m_oGame.ScoreWord("QUIT");
 
             Assert.Equal(13, m_oGame.RoundScore);
+        }
+
+        [Fact]
+        public void DynamicStartsBesideABlankCube()
+        {
+            // A new letter drawn from a spent letter pool leaves a cube blank...
+            m_oTray.TrayHolder[0, 0].Text = "";
+
+            m_oGame.DoDynamics(false);
+
+            Assert.True(m_oGame.DoingDynamics);
+        }
+
+        [Fact]
+        public void StrobeDynamicStillChangesTheLetterAndFinishes()
+        {
+            NewLetterCubeDynamic oDynamic = new NewLetterCubeDynamic(m_oGame, CubeDynamic.Transitions.Strobe, new System.Drawing.Point(3, 3));
+            oDynamic.NewLetter = "B";
+
+            oDynamic.StartDynamic();
+            oDynamic.ContinueDynamic();
+
+            Assert.False(m_oGame.DoingDynamics);
+            Assert.Equal("B", m_oTray.TrayHolder[3, 3].Text);
         }
 
         [Fact]

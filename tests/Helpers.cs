@@ -44,6 +44,8 @@ namespace HectiwordsApp.Tests
             Preferences.AllowUserNonContiguous = false;
             Preferences.UseScrabbleValues = false;
             Preferences.StartNewGameImmediately = true;
+            Preferences.PenaltyForBadWords = true;
+            Preferences.DefaultGameOverNewGame = true;
             // Words that tests add to or delete from the dictionary...
             foreach (string sWord in new[] { "EERT", "QWERTY", "ZORBLE" })
             {

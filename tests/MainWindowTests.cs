@@ -214,6 +214,31 @@ namespace HectiwordsApp.Tests
         }
 
         [Fact]
+        public void GameOverIgnoresAStrayEnterWhileAWordWasInProgress()
+        {
+            Preferences.MaxRounds = 1;
+            Preferences.DefaultGameOverNewGame = false;
+            Open();
+            Get<TextBox>(m_oMain, "txtWord").Text = "TRE";
+            bool fStayed = false;
+            WhenShown<frmGameOver>(oGameOver =>
+            {
+                oGameOver.AcceptButton.PerformClick();
+                WhenShown<frmGameOver>(oStillShown =>
+                {
+                    fStayed = true;
+                    Raise(oStillShown, "tmrIgnoreStrayCR_Tick");
+                    oStillShown.AcceptButton.PerformClick();
+                });
+            });
+
+            EndRoundNow();
+
+            Assert.True(fStayed);
+            Assert.False(TheGame.GameInProgress);
+        }
+
+        [Fact]
         public void NewGameLetsTheOldTrayGoAndDealsTheChosenSize()
         {
             Open();
