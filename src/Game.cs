@@ -296,7 +296,7 @@ namespace HectiwordsApp
 					if ( arList.Count > 0 )
 					{
 						iIndex = Randomizer.Next(arList.Count);
-						sLetter = (string)arList[iIndex];
+						sLetter = arList[iIndex];
 					}
 					else
 					{
@@ -306,7 +306,7 @@ namespace HectiwordsApp
 				else
 				{
 					iIndex = Randomizer.Next(m_oGameLetters.Count);
-					sLetter = (string)m_oGameLetters[iIndex];
+					sLetter = m_oGameLetters[iIndex];
 				}
 				// The drawn letter leaves the pool; when the fallback letter is not in the pool,
 				// Remove does nothing.

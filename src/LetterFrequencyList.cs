@@ -304,7 +304,6 @@ namespace HectiwordsApp {
             for ( i = 0; i < iCount; ++i ) {
                 m_oLetters.Add("Q");
             }
-            iCount = Randomizer.Next(1, qSize);
         }
 
         /// <summary>

@@ -131,7 +131,7 @@ namespace HectiwordsApp
 				bool unknownWord = false;
 				foreach (DataGridViewRow row in gridBadWords.SelectedRows)
 				{   
-					if ((string)((DataGridViewCell) row.Cells[ReasonCol]).Value == "unknown")
+					if ((string) row.Cells[ReasonCol].Value == "unknown")
 					{
 						unknownWord = true;
 						break;

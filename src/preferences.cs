@@ -1,5 +1,4 @@
 using System;
-using HectiwordsApp;
 using System.Windows.Forms;
 using System.Drawing;
 
