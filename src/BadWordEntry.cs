@@ -12,13 +12,13 @@ namespace HectiwordsApp
         public enum BadWordReason {BadString = 0, RepeatedWord = 1, NotInDictionary = 2};
         
         private int m_iValue;
-        private BadWordReason m_iReason;
+        private BadWordReason m_eReason;
         private string m_sWord = "";
 
-        public BadWordEntry(string sWord, BadWordReason iReason, int iValue)
+        public BadWordEntry(string sWord, BadWordReason eReason, int iValue)
         {
             m_sWord = sWord;
-            m_iReason = iReason;
+            m_eReason = eReason;
             m_iValue = iValue;
         }
 
@@ -42,7 +42,7 @@ namespace HectiwordsApp
         {
             get
             {
-                return m_iReason;
+                return m_eReason;
             }
         }
     }

@@ -21,7 +21,7 @@ namespace HectiwordsApp
         protected int m_iDynamicCounter = DynamicCounterReset;
         protected bool m_fShrinking = true;
 
-        protected Transitions m_iTransition;
+        protected Transitions m_eTransition;
         protected Game m_oGame;
 
         // The point is (x index, y index) with the top-left being (0,0)...
@@ -36,10 +36,10 @@ namespace HectiwordsApp
 
         #region Constructors
 
-        public CubeDynamic(Game oGame, Transitions iTransition, Point o1stPointLoc)
+        public CubeDynamic(Game oGame, Transitions eTransition, Point o1stPointLoc)
         {
             m_oGame = oGame;
-            m_iTransition = iTransition;
+            m_eTransition = eTransition;
             m_1stCubeCoords = o1stPointLoc;
         }
 
@@ -105,7 +105,7 @@ namespace HectiwordsApp
             m_oSavedCubeBackColor = m_oGame.TheTray.TrayHolder[0, 0].BackColor;
             m_dSavedFontSize = m_oGame.TheTray.TrayHolder[0, 0].Font.Size;
 
-            switch (m_iTransition)
+            switch (m_eTransition)
             {
                 case Transitions.ShrinkGrow:
                     // Shrinking starts on this call, so tick one of ContinueDynamic is already the
@@ -161,7 +161,7 @@ namespace HectiwordsApp
         /// </summary>
         public void ContinueDynamic()
         {
-            switch (m_iTransition)
+            switch (m_eTransition)
             {
                 case Transitions.ShrinkGrow:
                     m_iDynamicCounter--;
@@ -218,9 +218,9 @@ namespace HectiwordsApp
 
         #region Constructors
 
-        public SwapLettersCubeDynamic(Game oGame, Transitions iTransition, Point o1stPointLoc, Point o2ndPointLoc)
+        public SwapLettersCubeDynamic(Game oGame, Transitions eTransition, Point o1stPointLoc, Point o2ndPointLoc)
             :
-            base(oGame, iTransition, o1stPointLoc)
+            base(oGame, eTransition, o1stPointLoc)
         {
             m_2ndCubeCoords = o2ndPointLoc;
         }
@@ -265,7 +265,7 @@ namespace HectiwordsApp
                 m_oGame.TheTray.TrayHolder[SecondCubeLocation.X, SecondCubeLocation.Y].Text;
             m_oGame.TheTray.TrayHolder[SecondCubeLocation.X, SecondCubeLocation.Y].Text = sOrigLetter;
 
-            if (m_iTransition == Transitions.ShrinkGrow)
+            if (m_eTransition == Transitions.ShrinkGrow)
             {
                 Grow();
             }
@@ -289,9 +289,9 @@ namespace HectiwordsApp
 
         #region Constructors
 
-        public NewLetterCubeDynamic(Game oGame, Transitions iTransition, Point o1stPointLoc)
+        public NewLetterCubeDynamic(Game oGame, Transitions eTransition, Point o1stPointLoc)
             :
-            base(oGame, iTransition, o1stPointLoc)
+            base(oGame, eTransition, o1stPointLoc)
         {
         }
 
@@ -331,9 +331,9 @@ namespace HectiwordsApp
     {
         #region Constructors
 
-        public DeleteLetterCubeDynamic(Game oGame, Transitions iTransition, Point o1stPointLoc)
+        public DeleteLetterCubeDynamic(Game oGame, Transitions eTransition, Point o1stPointLoc)
             :
-            base(oGame, iTransition, o1stPointLoc)
+            base(oGame, eTransition, o1stPointLoc)
         {
         }
 

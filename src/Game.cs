@@ -26,7 +26,7 @@ namespace HectiwordsApp
 		private int m_iGameScore;
 
 		private bool m_fPlaying;
-		private bool m_GameInProgress;
+		private bool m_fGameInProgress;
 
 		private BadWordList m_oBadWordList = new BadWordList();
 		private List<string> m_oGoodWords  = new List<string>();
@@ -105,7 +105,7 @@ namespace HectiwordsApp
 
 		public bool GameInProgress
 		{
-			get{ return m_GameInProgress; }
+			get{ return m_fGameInProgress; }
 		}
 
 		public bool Playing
@@ -416,12 +416,12 @@ namespace HectiwordsApp
 			m_iGameScore = 0;
 			m_iRoundNumber = 1;
 
-			m_GameInProgress = true;
+			m_fGameInProgress = true;
 		}
 
 		public void StopGame()
 		{
-			m_GameInProgress = false;
+			m_fGameInProgress = false;
 		}
 
 		public void StartRound()

@@ -346,8 +346,8 @@ namespace HectiwordsApp {
         /// Only the 26 uppercase letters are mapped; lowercase and anything else throw a plain
         /// Exception. For example, Q returns 18, K 13 and E 1.
         /// </summary>
-        static public int LetterValue(char sLetter) {
-            switch ( sLetter ) {
+        static public int LetterValue(char cLetter) {
+            switch ( cLetter ) {
                 case 'A': return aValue;
                 case 'B': return bValue;
                 case 'C': return cValue;
@@ -382,8 +382,8 @@ namespace HectiwordsApp {
         /// Same contract as LetterValue but drawn from the Scrabble-suffixed constants; Q and Z
         /// give 10, and A gives 1.
         /// </summary>
-        static public int ScrabbleLetterValue(char sLetter) {
-            switch ( sLetter ) {
+        static public int ScrabbleLetterValue(char cLetter) {
+            switch ( cLetter ) {
                 case 'A': return aValueScrabble;
                 case 'B': return bValueScrabble;
                 case 'C': return cValueScrabble;

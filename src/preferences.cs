@@ -89,13 +89,13 @@ namespace HectiwordsApp {
             }
         }
 
-        private static Difficulty m_iDifficultyLevel = Difficulty.Hard;
+        private static Difficulty m_eDifficultyLevel = Difficulty.Hard;
         public static Difficulty DifficultyLevel {
             get {
-                return m_iDifficultyLevel;
+                return m_eDifficultyLevel;
             }
             set {
-                m_iDifficultyLevel = value;
+                m_eDifficultyLevel = value;
             }
         }
 
