@@ -430,10 +430,10 @@ namespace HectiwordsApp
 
 			int iCubesInTray = (m_oTray.Size)*(m_oTray.Size);
 
-			List<string> sTempTray = new List<string>();
+			List<string> oTrayLetters = new List<string>();
 
-			int iVowelind = 0;
-			int iConsonantind = 0;
+			int iVowelCount = 0;
+			int iConsonantCount = 0;
 			int iMinVowels = 1;
 			if (Preferences.DifficultyLevel == Preferences.Difficulty.Easy)
 			{
@@ -442,59 +442,59 @@ namespace HectiwordsApp
 			for(int i=0; i<iCubesInTray; i++)
 			{
 				// Draws from the shared pool; an empty pool yields "" for that cube.
-				sTempTray.Add( GetNewLetter( "" ) );
+				oTrayLetters.Add( GetNewLetter( "" ) );
 				
-				string sLetter = sTempTray[sTempTray.Count-1];
+				string sLetter = oTrayLetters[oTrayLetters.Count-1];
 				if (sLetter == "A" || sLetter == "E" || sLetter == "I" || sLetter=="O" || sLetter=="U")
 				{
-					iVowelind++;
+					iVowelCount++;
 				}
 				else
 				{
-					iConsonantind++;
+					iConsonantCount++;
 				}
 			}
 
             // Tracks tray slots already turned into vowels so that one forced vowel never
             // overwrites another.
-            List<int> usedInt = new List<int>(sTempTray.Count);
+            List<int> oUsedSlots = new List<int>(oTrayLetters.Count);
             // Forces at least iMinVowels vowels (2 on Easy, 1 otherwise); the cube each replaced
             // slot held goes back to the pool so no letter is lost.
-            for ( ;  iVowelind<iMinVowels; iVowelind++)
+            for ( ;  iVowelCount<iMinVowels; iVowelCount++)
 			{
-				string sTemp = "";
-				int index = Randomizer.Next(sTempTray.Count);
+				string sVowel = "";
+				int index = Randomizer.Next(oTrayLetters.Count);
 				// A slot that already holds a vowel is skipped too, so a forced vowel adds to the
 				// count. Terminates only while untouched slots remain, so iMinVowels must not exceed
 				// the tray's cube count.
-				while (usedInt.Contains(index) || (sTempTray[index].Length == 1 && Preferences.IsVowel(sTempTray[index][0]))) { 
-					index = Randomizer.Next(sTempTray.Count);
+				while (oUsedSlots.Contains(index) || (oTrayLetters[index].Length == 1 && Preferences.IsVowel(oTrayLetters[index][0]))) { 
+					index = Randomizer.Next(oTrayLetters.Count);
 				}
-				usedInt.Add(index);
+				oUsedSlots.Add(index);
 				// Randomly choose a vowel
 				switch(Randomizer.Next(5))
 				{
 					case 0:
-						sTemp = "A";
+						sVowel = "A";
 						break;
 					case 1:
-						sTemp = "E";
+						sVowel = "E";
 						break;
 					case 2:
-						sTemp = "I";
+						sVowel = "I";
 						break;
 					case 3:
-						sTemp = "O";
+						sVowel = "O";
 						break;
 					case 4:
-						sTemp = "U";
+						sVowel = "U";
 						break;
 				}
-				ReturnLetter(sTempTray[index]);
-				sTempTray[index] = sTemp;
+				ReturnLetter(oTrayLetters[index]);
+				oTrayLetters[index] = sVowel;
 			}
 
-			m_oTray.InitializeTray( sTempTray );
+			m_oTray.InitializeTray( oTrayLetters );
 
 			m_oBadWordList.BadWords.Clear();
 			m_oGoodWords.Clear();

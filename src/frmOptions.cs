@@ -47,18 +47,18 @@ namespace HectiwordsApp
 		}
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
-			int iTemp = 0;
+			int iScoreToWin = 0;
 
 			// TryParse alone already fails on empty text, and the parsed value must be at least
 			// 100. Returning here with the dialog result reset to None keeps the dialog open and
 			// saves nothing.
-			if ((txtScoreToWin.Text.Length == 0) || (!int.TryParse(txtScoreToWin.Text, out iTemp)) || (iTemp < 100))
+			if ((txtScoreToWin.Text.Length == 0) || (!int.TryParse(txtScoreToWin.Text, out iScoreToWin)) || (iScoreToWin < 100))
 			{
 				MessageBox.Show(this, "Minimum score to win is 100 points.", "Hectiword");
 				this.DialogResult = DialogResult.None;
 				return;
 			}
-			Preferences.PointsNeededToWin = iTemp;
+			Preferences.PointsNeededToWin = iScoreToWin;
 			Preferences.PenaltyForBadWords = chkPenaltyForBadWord.Checked;
 			Preferences.AllowNonContiguous = chkAllowNonContig.Checked;
 			Preferences.AllowManualDynamics = chkAllowManualDynamics.Checked;
