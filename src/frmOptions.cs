@@ -67,9 +67,10 @@ namespace HectiwordsApp
 			// nothing selected this stores -1.
 			Preferences.MaxDynamicsPerRound = cmbMaxDynamicsPerRound.SelectedIndex;
 			Preferences.PercentAutoDynamics = trkbarPercentAutoDynamics.Value;
-			// Index 0 in cmbMinLettersInWord is 3 letters, so the stored length is index + 3:
-			// index 2 saves 5. With nothing selected, SelectedIndex is -1 and this stores 2.
-			Preferences.MinWordLength = cmbMinLettersInWord.SelectedIndex + 3;
+			// Index 0 in cmbMinLettersInWord is MinimumMinWordLength (3 letters), so the stored
+			// length is index + 3: index 2 saves 5. With nothing selected, SelectedIndex is -1 and
+			// the setter refuses the resulting 2 by throwing.
+			Preferences.MinWordLength = cmbMinLettersInWord.SelectedIndex + Preferences.MinimumMinWordLength;
             if (radioEasy.Checked)
             {
                 Preferences.DifficultyLevel = Preferences.Difficulty.Easy;
@@ -170,7 +171,7 @@ namespace HectiwordsApp
 			lblPercent.Text = trkbarPercentAutoDynamics.Value.ToString() + "%";
 			// Inverse of the save mapping: a stored length of 4 selects index 1. Only 3 to 6 fit
 			// the four items; anything else makes the SelectedIndex setter throw.
-			cmbMinLettersInWord.SelectedIndex = Preferences.MinWordLength - 3;
+			cmbMinLettersInWord.SelectedIndex = Preferences.MinWordLength - Preferences.MinimumMinWordLength;
             // The stored difficulty is checked in the radio buttons and selected in the combo
             // (Easy 0, Medium 1, Hard 2).
             switch (Preferences.DifficultyLevel)
