@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
@@ -269,13 +268,6 @@ namespace HectiwordsApp
 		public string GetNewLetter(string sLetterToAvoid)
 		{
 			string sLetter = "";
-
-			ArrayList oVowels = new ArrayList();
-			oVowels.Add( "A" );
-			oVowels.Add( "E" );
-			oVowels.Add( "I" );
-			oVowels.Add( "O" );
-			oVowels.Add( "U" );
 
 			if ( m_oGameLetters.Count > 0 )
 			{
