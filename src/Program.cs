@@ -15,9 +15,9 @@ namespace HectiwordsApp
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // The generator, the letter pool and the dictionary are all read by the first game.
+            // The generator and the dictionary serve every game; frmMain's NewGame fills the
+            // letter pool for the difficulty of the moment.
             Randomizer.Initialize();
-            LetterFrequencyList.Initialize();
             WordList.Initialize();
 
             Application.Run(new frmMain());

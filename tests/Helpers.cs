@@ -9,8 +9,8 @@ using System.Windows.Forms;
 namespace HectiwordsApp.Tests
 {
     /// <summary>
-    /// Prepares the static classes once, as Program.Main does, and puts the preferences back to
-    /// their defaults after each test.
+    /// Prepares the static classes once, as Program.Main and the first NewGame do, and puts the
+    /// preferences back to their defaults after each test.
     /// </summary>
     public abstract class WordGameTest : IDisposable
     {
